@@ -1,0 +1,61 @@
+using System;
+using System.Runtime.Serialization;
+using Agilent.B1500.Nls;
+
+namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
+{
+	[Serializable]
+	public class GpibGenericException : GenericException
+	{
+		private string interfaceName;
+		private int deviceAddress;
+
+		public GpibGenericException(string interfaceName,
+		                      int deviceAddress,
+		                      string reason)
+			: this(interfaceName, deviceAddress, reason, (SystemException)null)
+		{
+		}
+		public GpibGenericException(string interfaceName,
+		                            int deviceAddress,
+		                            string reason,
+		                            SystemException inner)
+			: base(reason, inner)
+		{
+			this.interfaceName = interfaceName == null ? string.Empty : interfaceName;
+			this.deviceAddress = deviceAddress;
+		}
+
+		public GpibGenericException(SerializationInfo info,
+		                            StreamingContext context)
+			: base(info, context)
+		{
+			interfaceName = info.GetString(Qualify("interfaceName"));
+			deviceAddress = info.GetInt32(Qualify("deviceAddress"));
+		}
+
+		public string InterfaceName
+		{
+			get { return interfaceName; }
+		}
+
+		public int DeviceAddress
+		{
+			get { return deviceAddress; }
+		}
+
+		public override void GetObjectData(SerializationInfo info,
+		                                   StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+			info.AddValue(Qualify("interfaceName"), interfaceName);
+			info.AddValue(Qualify("deviceAddress"), deviceAddress);
+		}
+
+		protected override NlsMessage CreateNlsMessage(string key)
+		{
+			return new NlsMessage(key, interfaceName, deviceAddress,
+			                      reason);
+		}
+	}
+}

@@ -1,0 +1,13 @@
+namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
+{
+	public interface ILanDevice
+	{
+		IGpibInterface LanInterface {
+			get;
+	  }
+		string    LanIfParameter {
+			get;
+	  }
+		bool      TestAvailability();
+	}
+}

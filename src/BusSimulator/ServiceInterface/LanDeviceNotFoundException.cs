@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.Serialization;
+using Agilent.B1500.Nls;
+
+namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
+{
+	[Serializable]
+	public class LanDeviceNotFoundException : DeviceNotFoundException
+	{
+		private string alias;
+
+		public LanDeviceNotFoundException(string alias, string reason)
+			: base(reason)
+		{
+			this.alias = alias == null ? string.Empty : alias;
+		}
+
+		public LanDeviceNotFoundException(SerializationInfo info,
+		                                  StreamingContext context)
+			: base(info, context)
+		{
+			alias = info.GetString(Qualify("alias"));
+		}
+
+		public string Alias
+		{
+			get { return alias; }
+		}
+
+		public override void GetObjectData(SerializationInfo info,
+		                                   StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+			info.AddValue(Qualify("alias"), alias);
+		}
+
+		protected override NlsMessage CreateNlsMessage(string key)
+		{
+			return new NlsMessage(key, alias, reason);
+		}
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.Serialization;
+using Agilent.B1500.Nls;
+
+namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
+{
+	[Serializable]
+	public class LanTimeoutException : TimeoutException
+	{
+		private string alias;
+
+		public LanTimeoutException(string alias,
+		                           int timeout,
+		                           string reason)
+			: this(alias, timeout, reason, (SystemException)null) {}
+
+		public LanTimeoutException(string alias,
+		                           int timeout,
+		                           string reason,
+		                           SystemException inner)
+			: base(timeout, reason, inner)
+		{
+			this.alias = alias == null ? string.Empty : alias;
+		}
+
+		public LanTimeoutException(SerializationInfo info,
+		                           StreamingContext context)
+			: base(info, context)
+		{
+			alias = info.GetString(Qualify("alias"));
+		}
+
+		public string Alias
+		{
+			get { return alias; }
+		}
+
+		public override void GetObjectData(SerializationInfo info,
+		                                   StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+			info.AddValue(Qualify("alias"), alias);
+		}
+
+		protected override NlsMessage CreateNlsMessage(string key)
+		{
+			return new NlsMessage(key, alias, timeout);
+		}
+	}
+}
