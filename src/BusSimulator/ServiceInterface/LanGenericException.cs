@@ -17,7 +17,7 @@ namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
 		                           SystemException inner)
 			: base(reason, inner)
 		{
-			this.alias = alias == null ? string.Empty : alias;;
+			this.alias = alias == null ? string.Empty : alias;
 		}
 
 		public LanGenericException(SerializationInfo info,

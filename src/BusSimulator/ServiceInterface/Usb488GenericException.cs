@@ -18,7 +18,7 @@ namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
 		                              SystemException inner)
 			: base(reason, inner)
 		{
-			this.alias = alias == null ? string.Empty : alias;;
+			this.alias = alias == null ? string.Empty : alias;
 		}
 
 		public Usb488GenericException(SerializationInfo info,
