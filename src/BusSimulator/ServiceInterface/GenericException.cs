@@ -9,7 +9,7 @@ namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
 	{
 		protected string reason;
 
-		protected GenericException(string reason) : this(reason, (SystemException)null) {}
+		protected GenericException(string reason) : this(reason, null) {}
 		protected GenericException(string reason, SystemException inner) : base(inner)
 		{
 			this.reason = reason == null ? string.Empty : reason;

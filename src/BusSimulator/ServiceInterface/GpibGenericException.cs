@@ -13,7 +13,7 @@ namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
 		public GpibGenericException(string interfaceName,
 		                      int deviceAddress,
 		                      string reason)
-			: this(interfaceName, deviceAddress, reason, (SystemException)null)
+			: this(interfaceName, deviceAddress, reason, null)
 		{
 		}
 		public GpibGenericException(string interfaceName,

@@ -14,7 +14,7 @@ namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
 		                      int deviceAddress,
 		                      int timeout,
 		                      string reason)
-			: this(interfaceName, deviceAddress, timeout, reason, (SystemException)null)
+			: this(interfaceName, deviceAddress, timeout, reason, null)
 		{
 		}
 

@@ -11,7 +11,7 @@ namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
 
 		public LanGenericException(string alias,
 		                           string reason)
-			: this(alias, reason, (SystemException)null) {}
+			: this(alias, reason, null) {}
 		public LanGenericException(string alias,
 		                           string reason,
 		                           SystemException inner)

@@ -9,7 +9,7 @@ namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
 		protected int timeout;
 
 		public TimeoutException(int timeout, string reason)
-			: this(timeout, reason, (SystemException)null) {}
+			: this(timeout, reason, null) {}
 		public TimeoutException(int timeout, string reason, SystemException inner)
 			: base(reason, inner)
 		{

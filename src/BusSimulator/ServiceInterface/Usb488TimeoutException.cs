@@ -12,7 +12,7 @@ namespace Agilent.B1500.Instrumentation.Bus.ServiceInterface
 		public Usb488TimeoutException(string alias,
 		                              int timeout,
 		                              string reason)
-			: this(alias, timeout, reason, (SystemException)null) {}
+			: this(alias, timeout, reason, null) {}
 
 		public Usb488TimeoutException(string alias,
 		                              int timeout,
